@@ -9,6 +9,7 @@ namespace ZalleDor
         public static void Main(String[] args)
         {
             userPathSettings = args[0];
+            LoTWUsers.LoTWUsersUrl = Environment.GetEnvironmentVariable("LOTW_USERS_URL") ?? LoTWUsers.LoTWUsersUrl;
             WatchList.OpenWatchListFile();
             for (Int32 Index = 1; Index < args.Length; Index++)
             {
