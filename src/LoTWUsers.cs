@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using ZalleDor;
-using static System.Windows.Forms.AxHost;
 using System.Net.Http;
 using System;
 using System.Collections.Generic;
